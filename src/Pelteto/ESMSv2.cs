@@ -50,7 +50,6 @@ namespace TelneRix.Pelteto {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public enum ApiResponseStatus {
         
@@ -484,17 +483,20 @@ namespace TelneRix.Pelteto {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
-    public partial class SendStatusSMSRequestBody {
-    }
-
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/")]
     public partial class SendStatusSMSResponseBody {
+        
+        private SmsResultModel sendStatusSMSResultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="SendStatusSMSResult", IsNullable=true)]
+        public SmsResultModel SendStatusSMSResult {
+            get {
+                return this.sendStatusSMSResultField;
+            }
+            set {
+                this.sendStatusSMSResultField = value;
+            }
+        }
     }
 
 

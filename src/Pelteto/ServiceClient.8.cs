@@ -677,5 +677,31 @@ namespace TelneRix.Pelteto {
         public void receiveDlrSouthAsync(string smsid, string receivedts, string deliveredts, string status, string user, string from, string to, string text, string errorcode, string carrier, string mnp, string errorMessage, string pelteto_id) {
             this.receiveDlrSouthAsync(smsid, receivedts, deliveredts, status, user, from, to, text, errorcode, carrier, mnp, errorMessage, pelteto_id, null);
         }
+        
+        public void receiveDlrSouthAsync(string smsid, string receivedts, string deliveredts, string status, string user, string from, string to, string text, string errorcode, string carrier, string mnp, string errorMessage, string pelteto_id, object userState) {
+            if ((this.onBeginreceiveDlrSouthDelegate == null)) {
+                this.onBeginreceiveDlrSouthDelegate = new System.ServiceModel.ClientBase<IService>.BeginOperationDelegate(this.OnBeginreceiveDlrSouth);
+            }
+            if ((this.onEndreceiveDlrSouthDelegate == null)) {
+                this.onEndreceiveDlrSouthDelegate = new System.ServiceModel.ClientBase<IService>.EndOperationDelegate(this.OnEndreceiveDlrSouth);
+            }
+            if ((this.onreceiveDlrSouthCompletedDelegate == null)) {
+                this.onreceiveDlrSouthCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnreceiveDlrSouthCompleted);
+            }
+            base.InvokeAsync(this.onBeginreceiveDlrSouthDelegate, new object[] {
+                        smsid,
+                        receivedts,
+                        deliveredts,
+                        status,
+                        user,
+                        from,
+                        to,
+                        text,
+                        errorcode,
+                        carrier,
+                        mnp,
+                        errorMessage,
+                        pelteto_id}, this.onEndreceiveDlrSouthDelegate, this.onreceiveDlrSouthCompletedDelegate, userState);
+        }
     }
 }
