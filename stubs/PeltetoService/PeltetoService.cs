@@ -85,16 +85,23 @@ namespace TelneRix.Stubs
         {
             string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
             MethodInfo method;
-            string reply;
+            string reply = null, fault = "Unknown action: " + action;
             if (operations.TryGetValue(action, out method))
             {
-                reply = Answer(method, action, context.Request.InputStream);
+                try
+                {
+                    reply = Answer(method, action, context.Request.InputStream);
+                }
+                catch (Exception e)
+                {
+                    fault = e.Message;
+                }
             }
-            else
+            if (reply == null)
             {
                 context.Response.StatusCode = 500;
                 reply = Write(Message.CreateMessage(MessageVersion.Soap11,
-                    MessageFault.CreateFault(FaultCode.CreateSenderFaultCode("ActionNotSupported", ""), "Unknown action: " + action),
+                    MessageFault.CreateFault(FaultCode.CreateSenderFaultCode(method == null ? "ActionNotSupported" : "BadRequest", ""), fault),
                     "http://schemas.microsoft.com/net/2005/12/windowscommunicationfoundation/dispatcher/fault"));
             }
             byte[] bytes = Encoding.UTF8.GetBytes(reply);
@@ -110,7 +117,7 @@ namespace TelneRix.Stubs
         private string Answer(MethodInfo method, string action, System.IO.Stream input)
         {
             var call = new ReceivedCall { Operation = method.Name };
-            var xmlFormat = method.GetCustomAttribute<XmlSerializerFormatAttribute>();
+            var xmlFormat = XmlSerialized(method) ? new XmlSerializerFormatAttribute() : null;
             string replyAction = method.GetCustomAttribute<OperationContractAttribute>().ReplyAction;
             ParameterInfo[] parameters = method.GetParameters();
             string bodyNamespace = null;
@@ -216,6 +223,17 @@ namespace TelneRix.Stubs
                 }
             }
             return result;
+        }
+
+        /// <summary>
+        /// An operation whose request or response body is not a data contract is read and written
+        /// with XmlSerializer; this is taken from the body types, not from the operation's attributes.
+        /// </summary>
+        private static bool XmlSerialized(MethodInfo method)
+        {
+            var messages = method.GetParameters().Select(p => p.ParameterType).Concat(new[] { method.ReturnType });
+            return messages.Select(m => m.GetField("Body")).Any(body => body != null
+                && body.FieldType.GetCustomAttribute<System.Runtime.Serialization.DataContractAttribute>() == null);
         }
 
         private static string Value(List<KeyValuePair<string, object>> values, string name)
