@@ -124,8 +124,14 @@ namespace TelneRix.Stubs
             if (parameters.Length == 1)
             {
                 MessageBuffer buffer = Message.CreateMessage(XmlReader.Create(input), int.MaxValue, MessageVersion.Soap11).CreateBufferedCopy(int.MaxValue);
-                XmlDictionaryReader bodyReader = buffer.CreateMessage().GetReaderAtBodyContents();
-                bodyNamespace = bodyReader.NamespaceURI;
+                // The body element is named after the operation, and each element in it after a body member.
+                System.Xml.Linq.XElement wire = System.Xml.Linq.XElement.Load(buffer.CreateMessage().GetReaderAtBodyContents());
+                bodyNamespace = wire.Name.NamespaceName;
+                var names = Members(parameters[0].ParameterType.GetField("Body").FieldType).Select(m => m.Name).ToList();
+                if (wire.Name.LocalName != method.Name || wire.Elements().Any(e => !names.Contains(e.Name.LocalName)))
+                {
+                    throw new InvalidOperationException("The request body does not fit " + method.Name + ": " + wire.Name.LocalName);
+                }
                 object request = Converter(parameters[0].ParameterType, action, xmlFormat).FromMessage(buffer.CreateMessage());
                 object requestBody = parameters[0].ParameterType.GetField("Body").GetValue(request);
                 foreach (MemberInfo member in Members(requestBody.GetType()))
