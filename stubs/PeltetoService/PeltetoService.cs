@@ -100,9 +100,8 @@ namespace TelneRix.Stubs
             if (reply == null)
             {
                 context.Response.StatusCode = 500;
-                reply = Write(Message.CreateMessage(MessageVersion.Soap11,
-                    MessageFault.CreateFault(FaultCode.CreateSenderFaultCode(method == null ? "ActionNotSupported" : "BadRequest", ""), fault),
-                    "http://schemas.microsoft.com/net/2005/12/windowscommunicationfoundation/dispatcher/fault"));
+                reply = "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><s:Fault><faultcode>s:Client</faultcode><faultstring>"
+                    + System.Security.SecurityElement.Escape(fault) + "</faultstring></s:Fault></s:Body></s:Envelope>";
             }
             byte[] bytes = Encoding.UTF8.GetBytes(reply);
             context.Response.ContentType = "text/xml; charset=utf-8";
@@ -267,6 +266,8 @@ namespace TelneRix.Stubs
 
         private static string Write(Message message)
         {
+            // SOAP 1.1 without addressing carries the action in the HTTP header alone.
+            message.Headers.RemoveAll("Action", "http://schemas.microsoft.com/ws/2005/05/addressing/none");
             var text = new System.IO.StringWriter();
             using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
             {
