@@ -41,13 +41,10 @@ namespace TelneRix.Stubs
         public PeltetoService(string prefix)
         {
             listener.Prefixes.Add(prefix);
-            foreach (MethodInfo method in typeof(IService).GetMethods())
+            // The service's actions are http://tempuri.org/IService/<operation>, whatever the client's attributes say.
+            foreach (MethodInfo method in typeof(IService).GetMethods().Where(m => !m.Name.StartsWith("Begin") && !m.Name.StartsWith("End")))
             {
-                var contract = method.GetCustomAttribute<OperationContractAttribute>();
-                if (contract != null && !contract.AsyncPattern)
-                {
-                    operations[contract.Action] = method;
-                }
+                operations["http://tempuri.org/IService/" + method.Name] = method;
             }
         }
 
@@ -117,7 +114,7 @@ namespace TelneRix.Stubs
         {
             var call = new ReceivedCall { Operation = method.Name };
             var xmlFormat = XmlSerialized(method) ? new XmlSerializerFormatAttribute() : null;
-            string replyAction = method.GetCustomAttribute<OperationContractAttribute>().ReplyAction;
+            string replyAction = action + "Response";
             ParameterInfo[] parameters = method.GetParameters();
             string bodyNamespace = null;
             if (parameters.Length == 1)
