@@ -123,13 +123,14 @@ namespace TelneRix.Stubs
                 // The body element is named after the operation, and each element in it after a body member.
                 System.Xml.Linq.XElement wire = System.Xml.Linq.XElement.Load(buffer.CreateMessage().GetReaderAtBodyContents());
                 bodyNamespace = wire.Name.NamespaceName;
-                var names = Members(parameters[0].ParameterType.GetField("Body").FieldType).Select(m => m.Name).ToList();
+                FieldInfo requestBodyField = parameters[0].ParameterType.GetField("Body");
+                var names = Members(requestBodyField.FieldType).Select(m => m.Name).ToList();
                 if (wire.Name.LocalName != method.Name || wire.Elements().Any(e => !names.Contains(e.Name.LocalName)))
                 {
                     throw new InvalidOperationException("The request body does not fit " + method.Name + ": " + wire.Name.LocalName);
                 }
                 object request = Converter(parameters[0].ParameterType, action, xmlFormat).FromMessage(buffer.CreateMessage());
-                object requestBody = parameters[0].ParameterType.GetField("Body").GetValue(request);
+                object requestBody = requestBodyField.GetValue(request);
                 foreach (MemberInfo member in Members(requestBody.GetType()))
                 {
                     call.Values.Add(new KeyValuePair<string, object>(member.Name, Get(member, requestBody)));
@@ -139,34 +140,27 @@ namespace TelneRix.Stubs
             Console.WriteLine(call.Operation + "(" + string.Join(", ", call.Values.Select(v => v.Key + "=" + Text(v.Value))) + ")");
 
             Type responseType = method.ReturnType;
-            if (responseType == typeof(void))
+            FieldInfo bodyField = responseType.GetField("Body");
+            if (bodyField == null)
             {
                 return Write(Message.CreateMessage(MessageVersion.Soap11, replyAction));
+            }
+            object responseBody = Activator.CreateInstance(bodyField.FieldType);
+            MemberInfo result = Members(bodyField.FieldType).Single();
+            Set(result, responseBody, Result(MemberType(result), call.Values));
+            if (xmlFormat != null)
+            {
+                // The reply body is written with XmlSerializer, in the namespace the client used.
+                var root = new XmlRootAttribute(method.Name + "Response") { Namespace = bodyNamespace };
+                var text = new System.IO.StringWriter();
+                using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                {
+                    new XmlSerializer(bodyField.FieldType, root).Serialize(writer, responseBody);
+                }
+                return "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + text + "</s:Body></s:Envelope>";
             }
             object response = Activator.CreateInstance(responseType);
-            FieldInfo bodyField = responseType.GetField("Body");
-            if (bodyField != null)
-            {
-                object responseBody = Activator.CreateInstance(bodyField.FieldType);
-                MemberInfo result = Members(bodyField.FieldType).Single();
-                Set(result, responseBody, Result(MemberType(result), call.Values));
-                bodyField.SetValue(response, responseBody);
-                if (xmlFormat != null)
-                {
-                    // The reply body is written with XmlSerializer, in the namespace the client used.
-                    var root = new XmlRootAttribute(method.Name + "Response") { Namespace = bodyNamespace };
-                    var text = new System.IO.StringWriter();
-                    using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
-                    {
-                        new XmlSerializer(bodyField.FieldType, root).Serialize(writer, responseBody);
-                    }
-                    return "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + text + "</s:Body></s:Envelope>";
-                }
-            }
-            else if (xmlFormat != null)
-            {
-                return Write(Message.CreateMessage(MessageVersion.Soap11, replyAction));
-            }
+            bodyField.SetValue(response, responseBody);
             return Write(Converter(responseType, replyAction, null).ToMessage(response, MessageVersion.Soap11));
         }
 
