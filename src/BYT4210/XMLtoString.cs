@@ -61,24 +61,23 @@ namespace TelneRix.BYT4210
             // Element order follows the parameter order. Whoever reads the output may expect this
             // fixed sequence, so reordering lines changes the output. Only HO_TEN, DIA_CHI and
             // TEN_BENH are wrapped in CDATA, because names, addresses and disease names can
-            // contain characters like '&' or '<'. A null for one of these three fails when the
-            // XCData is built. A null for any other field gives an empty element.
+            // contain characters like '&' or '<'. A null for any field gives an empty element.
             var xml = new XDocument(
                     new XDeclaration("1.0", "utf-8", null),
                     new XElement("TONG_HOP",
                             new XElement(Bang1.MA_LK, MA_LK),
                             new XElement(Bang1.STT, STT),
                             new XElement(Bang1.MA_BN, MA_BN),
-                            new XElement(Bang1.HO_TEN, new XCData(HO_TEN)),
+                            new XElement(Bang1.HO_TEN, new XCData(HO_TEN ?? "")),
                             new XElement(Bang1.NGAY_SINH, NGAY_SINH),
                             new XElement(Bang1.GIOI_TINH, GIOI_TINH),
-                            new XElement(Bang1.DIA_CHI, new XCData(DIA_CHI)),
+                            new XElement(Bang1.DIA_CHI, new XCData(DIA_CHI ?? "")),
                             new XElement(Bang1.MA_THE, MA_THE),
                             new XElement(Bang1.MA_DKBD, MA_DKBD),
                             new XElement(Bang1.GT_THE_TU, GT_THE_TU),
                             new XElement(Bang1.GT_THE_DEN, GT_THE_DEN),
                             new XElement(Bang1.MIEN_CUNG_CT, MIEN_CUNG_CT),
-                            new XElement(Bang1.TEN_BENH, new XCData(TEN_BENH)),
+                            new XElement(Bang1.TEN_BENH, new XCData(TEN_BENH ?? "")),
                             new XElement(Bang1.MA_BENH, MA_BENH),
                             new XElement(Bang1.MA_BENHKHAC, MA_BENHKHAC),
                             new XElement(Bang1.MA_LYDO_VVIEN, MA_LYDO_VVIEN),

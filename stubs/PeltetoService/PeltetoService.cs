@@ -183,7 +183,8 @@ namespace TelneRix.Stubs
             }
             string apiKey = Value(values, "ApiKey");
             string secretKey = Value(values, "SecretKey");
-            bool signedIn = (apiKey == null && secretKey == null) || (!string.IsNullOrEmpty(apiKey) && !string.IsNullOrEmpty(secretKey));
+            bool takesKey = values.Any(v => string.Equals(v.Key, "ApiKey", StringComparison.OrdinalIgnoreCase));
+            bool signedIn = !takesKey || (!string.IsNullOrEmpty(apiKey) && !string.IsNullOrEmpty(secretKey));
             object result = Activator.CreateInstance(type);
             foreach (MemberInfo member in Members(type))
             {

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -69,9 +68,9 @@ namespace TelneRix.Tests
             Assert.All(names, n => Assert.Equal("v-" + n + "&<", root.Element(n).Value));
             Assert.Equal(new[] { "HO_TEN", "DIA_CHI", "TEN_BENH" }, root.Elements().Where(e => e.FirstNode is XCData).Select(e => e.Name.LocalName));
 
-            object[] noName = new object[40];
-            var thrown = Assert.Throws<TargetInvocationException>(() => typeof(XMLtoString).GetMethod("XMLBang1Create").Invoke(null, noName));
-            Assert.IsType<ArgumentNullException>(thrown.InnerException);
+            XElement empty = XDocument.Parse((string)typeof(XMLtoString).GetMethod("XMLBang1Create").Invoke(null, new object[40])).Root;
+            Assert.Equal(names, empty.Elements().Select(e => e.Name.LocalName));
+            Assert.All(empty.Elements(), e => Assert.Equal("", e.Value));
         }
 
         [Fact]
