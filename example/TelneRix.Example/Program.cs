@@ -54,13 +54,13 @@ namespace TelneRix.Example
                 "0", "32000", "128000", "0", "0", "2026", "12", "1", "K01", "01001", "", "", "60");
             tables["XML2.xml"] = XMLtoString.XmlBang2Create(new List<Bang2>
             {
-                new Bang2 { MA_LK2 = "LK001", STT2 = "1", MA_THUOC2 = "40.1", TEN_THUOC2 = "Paracetamol", DON_VI_TINH2 = "Viên", SO_LUONG2 = "10", DON_GIA2 = "1000", THANH_TIEN2 = "10000", PHAM_Vl2 = "1" },
-                new Bang2 { MA_LK2 = "LK001", STT2 = "2", MA_THUOC2 = "40.2", TEN_THUOC2 = "Amoxicillin", DON_VI_TINH2 = "Viên", SO_LUONG2 = "20", DON_GIA2 = "2500", THANH_TIEN2 = "50000", PHAM_Vl2 = "1" },
+                new Bang2 { MA_LK2 = "LK001", STT2 = "1", MA_THUOC2 = "40.1", TEN_THUOC2 = "Paracetamol", DON_VI_TINH2 = "Viên", SO_LUONG2 = "10", DON_GIA2 = "1000", THANH_TIEN2 = "10000", PHAM_VI2 = "1" },
+                new Bang2 { MA_LK2 = "LK001", STT2 = "2", MA_THUOC2 = "40.2", TEN_THUOC2 = "Amoxicillin", DON_VI_TINH2 = "Viên", SO_LUONG2 = "20", DON_GIA2 = "2500", THANH_TIEN2 = "50000", PHAM_VI2 = "1" },
             });
             tables["XML3.xml"] = XMLtoString.XmlBang3Create(new List<Bang3>
             {
-                new Bang3 { MA_LK3 = "LK001", STT3 = "1", MA_DICH_VU3 = "13.0001", TEN_DICH_VU3 = "Khám Nội", SO_LUONG3 = "1", DON_GIA3 = "30000", THANH_TIEN3 = "30000", T_NGOAlDS3 = "0" },
-                new Bang3 { MA_LK3 = "LK001", STT3 = "2", MA_DICH_VU3 = "23.0020", TEN_DICH_VU3 = "Công thức máu", SO_LUONG3 = "1", DON_GIA3 = "70000", THANH_TIEN3 = "70000", T_NGOAlDS3 = "0" },
+                new Bang3 { MA_LK3 = "LK001", STT3 = "1", MA_DICH_VU3 = "13.0001", TEN_DICH_VU3 = "Khám Nội", SO_LUONG3 = "1", DON_GIA3 = "30000", THANH_TIEN3 = "30000", T_NGOAIDS3 = "0" },
+                new Bang3 { MA_LK3 = "LK001", STT3 = "2", MA_DICH_VU3 = "23.0020", TEN_DICH_VU3 = "Công thức máu", SO_LUONG3 = "1", DON_GIA3 = "70000", THANH_TIEN3 = "70000", T_NGOAIDS3 = "0" },
             });
             tables["XML4.xml"] = XMLtoString.XmlBang4Create(new List<Bang4>
             {

@@ -19,13 +19,13 @@ namespace TelneRix.BYT4210
         public const string LIEU_DUNG = "LIEU_DUNG";
         public const string SO_DANG_KY = "SO_DANG_KY";
         public const string TT_THAU = "TT_THAU";
-        public const string PHAM_Vl = "PHAM_VI";
+        public const string PHAM_VI = "PHAM_VI";
         public const string TYLE_TT = "TYLE_TT";
         public const string SO_LUONG = "SO_LUONG";
         public const string DON_GIA = "DON_GIA";
         public const string THANH_TIEN = "THANH_TIEN";
         public const string MUC_HUONG = "MUC_HUONG";
-        public const string T_NGUON_KHAC = "T_NGUONKHAC";
+        public const string T_NGUONKHAC = "T_NGUONKHAC";
         public const string T_BNTT = "T_BNTT";
         public const string T_BHTT = "T_BHTT";
         public const string T_BNCCT = "T_BNCCT";
@@ -47,13 +47,13 @@ namespace TelneRix.BYT4210
         public string LIEU_DUNG2 { get; set; }
         public string SO_DANG_KY2 { get; set; }
         public string TT_THAU2 { get; set; }
-        public string PHAM_Vl2 { get; set; }
+        public string PHAM_VI2 { get; set; }
         public string TYLE_TT2 { get; set; }
         public string SO_LUONG2 { get; set; }
         public string DON_GIA2 { get; set; }
         public string THANH_TIEN2 { get; set; }
         public string MUC_HUONG2 { get; set; }
-        public string T_NGUON_KHAC2 { get; set; }
+        public string T_NGUONKHAC2 { get; set; }
         public string T_BNTT2 { get; set; }
         public string T_BHTT2 { get; set; }
         public string T_BNCCT2 { get; set; }

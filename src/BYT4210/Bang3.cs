@@ -29,7 +29,7 @@ namespace TelneRix.BYT4210
         public const string T_BNTT = "T_BNTT";
         public const string T_BHTT = "T_BHTT";
         public const string T_BNCCT = "T_BNCCT";
-        public const string T_NGOAlDS = "T_NGOAIDS";
+        public const string T_NGOAIDS = "T_NGOAIDS";
         public const string MA_KHOA = "MA_KHOA";
         public const string MA_GIUONG = "MA_GIUONG";
         public const string MA_BAC_SI = "MA_BAC_SI";
@@ -59,7 +59,7 @@ namespace TelneRix.BYT4210
         public string T_BNTT3 { get; set; }
         public string T_BHTT3 { get; set; }
         public string T_BNCCT3 { get; set; }
-        public string T_NGOAlDS3 { get; set; }
+        public string T_NGOAIDS3 { get; set; }
         public string MA_KHOA3 { get; set; }
         public string MA_GIUONG3 { get; set; }
         public string MA_BAC_SI3 { get; set; }

@@ -14,12 +14,6 @@ namespace TelneRix.Tests
         private const string Table3 = "MA_LK STT MA_DICH_VU MA_VAT_TU MA_NHOM GOI_VTYT TEN_VAT_TU TEN_DICH_VU DON_VI_TINH PHAM_VI SO_LUONG DON_GIA TT_THAU TYLE_TT THANH_TIEN T_TRANTT MUC_HUONG T_NGUONKHAC T_BNTT T_BHTT T_BNCCT T_NGOAIDS MA_KHOA MA_GIUONG MA_BAC_SI MA_BENH NGAY_YL NGAY_KQ MA_PTTT";
         private const string Table4 = "MA_LK STT MA_DICH_VU MA_CHI_SO TEN_CHI_SO GIA_TRI MA_MAY MO_TA KET_LUAN NGAY_KQ";
 
-        // The properties whose identifier is not the element name with the table's suffix.
-        private static readonly Dictionary<string, string> Spelled = new Dictionary<string, string>
-        {
-            { "PHAM_VI2", "PHAM_Vl2" }, { "T_NGUONKHAC2", "T_NGUON_KHAC2" }, { "T_NGOAIDS3", "T_NGOAlDS3" },
-        };
-
         /// <summary>
         /// Rows whose every string property holds its own name and the row's index.
         /// </summary>
@@ -47,9 +41,7 @@ namespace TelneRix.Tests
                 Assert.Equal(expected, row.Elements().Select(e => e.Name.LocalName));
                 foreach (string name in expected)
                 {
-                    string property;
-                    if (!Spelled.TryGetValue(name + suffix, out property)) property = name + suffix;
-                    Assert.Equal(property + "#" + i, row.Element(name).Value);
+                    Assert.Equal(name + suffix + "#" + i, row.Element(name).Value);
                 }
                 i++;
             }
